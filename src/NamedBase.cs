@@ -2,7 +2,7 @@ namespace ResourceLoader {
 	/// <summary>
 	/// Named base; the constructor argument becomes the initial name.
 	/// </summary>
-	internal class o {
+	internal class NamedBase {
 		private string name;
 
 		public virtual string Name {
@@ -14,8 +14,8 @@ namespace ResourceLoader {
 			}
 		}
 
-		public o(string type) {
-			name = type;
+		public NamedBase(string name) {
+			this.name = name;
 		}
 	}
 }
